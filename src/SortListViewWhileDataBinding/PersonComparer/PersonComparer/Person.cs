@@ -1,0 +1,8 @@
+namespace HighlightSearchedTextInListview
+{
+    public class Person
+    {
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+    }
+}
